@@ -5,7 +5,6 @@ namespace PRISALIX
     /// <summary>
     /// Delegate for the ConnectSMTP event, DispId 1; takes no arguments.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [ComVisible(false)]
     public delegate void __SMTPSession_ConnectSMTPEventHandler();
 }

@@ -5,7 +5,6 @@ namespace PRISALIX
     /// <summary>
     /// Delegate for MessageSaved, DispId 6, raised after an EML file is saved.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [ComVisible(false)]
     public delegate void __SMTPSession_MessageSavedEventHandler();
 }

@@ -5,7 +5,6 @@ namespace PRISALIX
     /// <summary>
     /// Receives the new status text as a BSTR-marshalled string.
     /// </summary>
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [ComVisible(false)]
     public delegate void __SMTPSession_StatusChangedEventHandler([In()] [MarshalAs(UnmanagedType.BStr)] string Status);
 }

@@ -182,9 +182,11 @@ namespace PRISALIX
             try {
                 job();
             } catch (Exception e) {
-                var command = e as SmtpCommandException ?? e.InnerException as SmtpCommandException;
+                // MailKit reports a refused SMTP login with the server's reply code before a colon.
+                short number = e is SmtpCommandException command ? (short)command.StatusCode
+                    : e is AuthenticationException && short.TryParse(e.Message.Split(':')[0], out short code) ? code : (short)0;
                 string description = e.Message;
-                ErrorSMTP?.Invoke((short)(command == null ? 0 : (int)command.StatusCode), ref description);
+                ErrorSMTP?.Invoke(number, ref description);
                 Status = description;
                 if (RaiseError) {
                     throw new COMException(description, e);

@@ -3,7 +3,10 @@ namespace PRISALIX.Tests
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Net;
+    using System.Net.Sockets;
     using System.Runtime.InteropServices;
+    using System.Threading.Tasks;
     using MimeKit;
     using Xunit;
 
@@ -134,6 +137,72 @@ namespace PRISALIX.Tests
 
             Assert.Equal("Older", MimeMessage.Load(file).Subject);
             Assert.Equal(new[] { "Saved" }, events);
+        }
+
+        [Theory]
+        [InlineData(authentication_type.AuthLogin, "Login")]
+        [InlineData(authentication_type.AuthPlain, "Plain")]
+        public void SendEmail_LogsInWithTheMechanismAskedFor(authentication_type type, string mechanism)
+        {
+            var server = new LoopbackSmtp("secret");
+            SMTPSession session = Session(server);
+            session.AuthenticationType = type;
+            session.Username = "user";
+            session.Password = "wrong";
+            session.RaiseError = false;
+
+            session.SendEmail();
+
+            Assert.Contains("Error 535", events);
+            Assert.Empty(server.Received);
+            session.Password = "secret";
+            session.SendEmail();
+            Assert.Single(server.Received);
+            Assert.Equal(new[] { mechanism, mechanism }, server.Mechanisms);
+        }
+
+        [Fact]
+        public void SendEmail_LogsInToThePOPServerBeforeSending()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 110);
+            listener.Start();
+            Task.Run(() => Pop3(listener, "secret"));
+            var server = new LoopbackSmtp();
+            SMTPSession session = Session(server);
+            session.AuthenticationType = authentication_type.AuthPOP;
+            session.POPServer = "127.0.0.1";
+            session.Username = "user";
+            session.Password = "wrong";
+            session.RaiseError = false;
+
+            session.SendEmail();
+
+            Assert.Equal("Error 0", events[1]);
+            Assert.Empty(server.Received);
+            session.Password = "secret";
+            session.SendEmail();
+            listener.Stop();
+            Assert.Single(server.Received);
+            Assert.Empty(server.Mechanisms);
+        }
+
+        /// <summary>
+        /// A small POP3 responder: USER, PASS checked against the password, STAT of an empty
+        /// mailbox and QUIT; anything else is refused.
+        /// </summary>
+        private static async Task Pop3(TcpListener listener, string password)
+        {
+            while (true) {
+                using var client = await listener.AcceptTcpClientAsync();
+                var reader = new StreamReader(client.GetStream());
+                var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                await writer.WriteLineAsync("+OK ready");
+                string line;
+                while ((line = await reader.ReadLineAsync()) != null) {
+                    await writer.WriteLineAsync(line.StartsWith("USER ") || line == "QUIT" || line == "PASS " + password ? "+OK"
+                        : line == "STAT" ? "+OK 0 0" : "-ERR");
+                }
+            }
         }
     }
 }

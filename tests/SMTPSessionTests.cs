@@ -17,13 +17,13 @@ namespace PRISALIX.Tests
         private readonly List<string> events = new List<string>();
 
         /// <summary>
-        /// A session addressed to the loopback server, with each event recorded in order.
+        /// A session addressed to a loopback server's port, with each event recorded in order.
         /// </summary>
-        private SMTPSession Session(LoopbackSmtp server)
+        private SMTPSession Session(int port = 25)
         {
             SMTPSession session = new SMTPSession();
             session.Server = "127.0.0.1";
-            session.Port = server.Port;
+            session.Port = port;
             session.MailFrom = "sender@example.com";
             session.SendTo = "a@example.com";
             session.MessageSubject = "Hello";
@@ -45,7 +45,7 @@ namespace PRISALIX.Tests
         public void SendEmail_DeliversWholeMessageToEveryRecipient()
         {
             var server = new LoopbackSmtp();
-            SMTPSession session = Session(server);
+            SMTPSession session = Session(server.Port);
             session.SendTo = "a@example.com; b@example.com";
             session.CC = "c@example.com";
             session.BCC = "d@example.com";
@@ -76,7 +76,7 @@ namespace PRISALIX.Tests
         [Fact]
         public void SaveToEML_WritesTheComposedMessage()
         {
-            SMTPSession session = Session(new LoopbackSmtp());
+            SMTPSession session = Session();
             session.MessageHTML = "<p>Body</p>";
             session.Charset = "iso-8859-1";
             session.ContentTransferEncoding = "quoted-printable";
@@ -111,7 +111,7 @@ namespace PRISALIX.Tests
         public void Failures_RaiseErrorSMTP_AndThrowOnlyWithRaiseError()
         {
             var server = new LoopbackSmtp();
-            SMTPSession session = Session(server);
+            SMTPSession session = Session(server.Port);
             session.SendTo = "refused@example.com";
             session.RaiseError = false;
 
@@ -129,7 +129,7 @@ namespace PRISALIX.Tests
         [Fact]
         public void OlderInterfaces_ReachTheSameSession()
         {
-            SMTPSession session = Session(new LoopbackSmtp());
+            SMTPSession session = Session();
             ((SMTPSession___v0)session).MessageSubject = "Older";
             string file = Path.Combine(folder, "older.eml");
 
@@ -145,7 +145,7 @@ namespace PRISALIX.Tests
         public void SendEmail_LogsInWithTheMechanismAskedFor(authentication_type type, string mechanism)
         {
             var server = new LoopbackSmtp("secret");
-            SMTPSession session = Session(server);
+            SMTPSession session = Session(server.Port);
             session.AuthenticationType = type;
             session.Username = "user";
             session.Password = "wrong";
@@ -168,7 +168,7 @@ namespace PRISALIX.Tests
             listener.Start();
             Task.Run(() => Pop3(listener, "secret"));
             var server = new LoopbackSmtp();
-            SMTPSession session = Session(server);
+            SMTPSession session = Session(server.Port);
             session.AuthenticationType = authentication_type.AuthPOP;
             session.POPServer = "127.0.0.1";
             session.Username = "user";

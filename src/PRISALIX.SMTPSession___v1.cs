@@ -33,7 +33,7 @@ namespace PRISALIX
         /// Placeholder that keeps vtable slots aligned with the type library; removing it shifts
         /// every later method onto the wrong slot.
         /// </summary>
-        [System.Runtime.CompilerServices.SpecialName()]
+        [SpecialName()]
         void _VtblGap8();
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace PRISALIX
         /// Second vtable placeholder; it must stay between CustomHeaders and AuthenticationType to
         /// keep later slots aligned.
         /// </summary>
-        [System.Runtime.CompilerServices.SpecialName()]
+        [SpecialName()]
         void _VtblGap11();
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace PRISALIX
         /// modes use Username and Password.
         /// </summary>
         [DispId(1745027317)]
-        PRISALIX.authentication_type AuthenticationType {
+        authentication_type AuthenticationType {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(1745027317)]
             get;
@@ -387,7 +387,7 @@ namespace PRISALIX
         /// Takes one of the importance_level values; 0 is Normal, not Low.
         /// </summary>
         [DispId(1745027327)]
-        PRISALIX.importance_level Importance {
+        importance_level Importance {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(1745027327)]
             get;
@@ -427,7 +427,7 @@ namespace PRISALIX
         }
 
         [DispId(1745027324)]
-        PRISALIX.notification_type Notification {
+        notification_type Notification {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(1745027324)]
             get;
@@ -438,7 +438,7 @@ namespace PRISALIX
         }
 
         [DispId(1745027323)]
-        PRISALIX.sensitivity_level Sensitivity {
+        sensitivity_level Sensitivity {
             [MethodImplAttribute(MethodImplOptions.InternalCall)]
             [DispId(1745027323)]
             get;

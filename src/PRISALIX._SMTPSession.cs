@@ -16,10 +16,10 @@ namespace PRISALIX
         /// These gaps stand for the property slots, so SendEmail and SaveToEML keep their vtable
         /// positions.
         /// </summary>
-        [System.Runtime.CompilerServices.SpecialName()]
+        [SpecialName()]
         void _VtblGap8();
 
-        [System.Runtime.CompilerServices.SpecialName()]
+        [SpecialName()]
         void _VtblGap11();
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -9,7 +9,7 @@ namespace PRISALIX
     /// </summary>
     [ComImport()]
     [GuidAttribute("72911F41-3592-4FCE-98FB-4DFE319E2936")]
-    [TypeLibTypeAttribute(4304)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _SMTPSession {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace PRISALIX
     [ComImport()]
     [GuidAttribute("06F979F8-6769-4E37-8F1E-682C5974AD65")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute((short)4240)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface __SMTPSession {
 
         /// <summary>

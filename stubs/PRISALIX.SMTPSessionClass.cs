@@ -285,7 +285,7 @@ namespace PRISALIX
 
             public void LogServer(byte[] buffer, int offset, int count)
             {
-                payload = count > 0 && buffer[offset] == (byte)'3';
+                payload = count > 0 && buffer[offset] == '3';
             }
 
             public void Dispose()
